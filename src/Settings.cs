@@ -117,8 +117,8 @@ namespace CalveTec
         /// <summary>
         /// Builds the form's query string with keys in a fixed order, and every key is always
         /// present. An empty field still yields its key, e.g. meta_split_id = "" gives
-        /// "&amp;meta_split_id=&amp;listname=...". Values are inserted as they stand, so characters
-        /// such as the '?' and '=' in redirect are copied into the string unchanged.
+        /// "&amp;meta_split_id=&amp;listname=...". The fixed values are inserted as they stand, so characters
+        /// such as the '?' and '=' in redirect are copied into the string unchanged; name and email are URL-encoded.
         /// </summary>
         public string aweberParameters()
         {
@@ -134,8 +134,8 @@ namespace CalveTec
                 "&meta_required=" + meta_required +
                 "&meta_forward_vars=" + meta_forward_vars +
                 "&meta_tooltip=" + meta_tooltip +
-                "&name=" + name +
-                "&email=" + email;
+                "&name=" + Uri.EscapeDataString(name) +
+                "&email=" + Uri.EscapeDataString(email);
         }
         #endregion
 

@@ -8,8 +8,8 @@ namespace CalveTec
         public void aweberParametersBuildsTheWholeQueryString()
         {
             Settings settings = new Settings();
-            settings.name = "Ann Lee";
-            settings.email = "ann@example.org";
+            settings.name = "Ann & Lee";
+            settings.email = "ann+lee@example.org";
 
             Assert.Equal("meta_web_form_id=YOUR_WEB_FORM_ID" +
                 "&meta_split_id=" +
@@ -20,8 +20,8 @@ namespace CalveTec
                 "&meta_required=email" +
                 "&meta_forward_vars=" +
                 "&meta_tooltip=" +
-                "&name=Ann Lee" +
-                "&email=ann@example.org", settings.aweberParameters());
+                "&name=Ann%20%26%20Lee" +
+                "&email=ann%2Blee%40example.org", settings.aweberParameters());
         }
     }
 }
